@@ -221,9 +221,9 @@ namespace PerRadDoseManageSys
                 }
                 TextBox box = (TextBox)sender;
                 int iLength = box.Text.Trim().Length;
-                // Up to ten digits are accepted, but the Int32.Parse calls in button_set4_Click
-                // can only take values up to 2147483647.
-                if (iLength < 10)
+                // Up to nine digits are accepted, as the label says, so the Int32.Parse calls in
+                // button_set4_Click always fit.
+                if (iLength < 9)
                 {
                     e.Handled = false;
                 }

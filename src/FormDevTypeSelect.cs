@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace PerRadDoseManageSys
+{
+    public class FormDevTypeSelect : Form
+    {
+    }
+}
