@@ -7,6 +7,7 @@ using Xunit;
 
 namespace PerRadDoseManageSys.Tests
 {
+    [Collection("ui")]
     public class MainWindowTests
     {
         [Fact]

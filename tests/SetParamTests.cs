@@ -5,6 +5,7 @@ using Xunit;
 
 namespace PerRadDoseManageSys.Tests
 {
+    [Collection("ui")]
     public class SetParamTests
     {
         readonly FSetParam page = Ui.Main.pageSetParam;

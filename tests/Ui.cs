@@ -101,7 +101,7 @@ namespace PerRadDoseManageSys.Tests
                 }
                 Thread.Sleep(50);
             }
-            Assert.Fail("no " + what + " opened");
+            Assert.Fail("no " + what + " opened; open: " + string.Join(", ", Get(() => Application.OpenForms.Cast<Form>().Select(f => f.GetType().FullName + " " + f.Text).ToArray())));
             return null;
         }
 
@@ -122,7 +122,7 @@ namespace PerRadDoseManageSys.Tests
         /// <summary>Waits for a file dialog, types the file name and presses its Open or Save button.</summary>
         public static void AnswerFileDialog(string fileName)
         {
-            Form dialog = WaitForm(f => f.GetType().Name == "FileDialogForm", "file dialog");
+            Form dialog = WaitForm(f => f.GetType().Name == "DialogForm", "file dialog");
             dialog.Invoke(new Action(() =>
             {
                 List<Control> controls = Descendants(dialog).ToList();
@@ -161,6 +161,20 @@ namespace PerRadDoseManageSys.Tests
                 WaitFor(() => Main.IsConnectedCom(), "disconnection");
             }
         }
+    }
+
+    /// <summary>Ends the main window's UI thread once all tests have run.</summary>
+    public sealed class UiFixture : IDisposable
+    {
+        public void Dispose()
+        {
+            Ui.Do(() => Ui.Main.Close());
+        }
+    }
+
+    [CollectionDefinition("ui")]
+    public class UiCollection : ICollectionFixture<UiFixture>
+    {
     }
 
     /// <summary>socat and the dosimeter stand-in on the other end of a pty pair.</summary>

@@ -448,6 +448,9 @@ namespace PerRadDoseManageSys.Pages
             DateTime lastdt2;
             DateTime.TryParse(FormMain.frmMain.LstHistoryData[FormMain.frmMain.LstHistoryData.Count - 1].time, out lastdt2);
 
+            float lastValue = 0;
+            float.TryParse(FormMain.frmMain.LstHistoryData[FormMain.frmMain.LstHistoryData.Count - 1].value, out lastValue);
+            uiLineChart_his.Option.AddData(key2, lastdt, lastValue);
             // A trailing NaN point ends the last segment.
             uiLineChart_his.Option.AddData(key2, lastdt.AddSeconds(1), double.NaN);
 
@@ -467,8 +470,9 @@ namespace PerRadDoseManageSys.Pages
                 FormMain.frmMain.UpdateStatusInfo(FormMain.sMainWait[FormMain.frmMain.iLanguage]);
                 return;
             }
-            // An empty grid means nothing to export, so only a message is shown.
-            if (uiDataGridView_his.RowCount == 0)
+            // An empty grid holds only its new-row entry and means nothing to export, so only a
+            // message is shown.
+            if (uiDataGridView_his.RowCount <= 1)
             {
                 MessageBox.Show(FormMain.sMainPleConDev[FormMain.frmMain.iLanguage], FormMain.sTips[FormMain.frmMain.iLanguage]);
                 return;
