@@ -173,6 +173,10 @@ namespace PerRadDoseManageSys.Tests
                 });
                 Ui.Click(page.uiButton_set_switch);
                 Done(meter, 8, "switches alarm sound off, alarm lamp on, vibration off, particle sound on");
+                // Each switch stands beside the label of the bit it sets: 报警声 sound, 报警灯 lamp.
+                Assert.Equal("报警声", page.uiLabel1.Text);
+                Assert.InRange(Ui.Get(() => page.uiLabel1.Top - page.uiSwitch1.Top), -10, 10);
+                Assert.InRange(Ui.Get(() => page.uiLabel2.Top - page.uiSwitch2.Top), -10, 10);
             }
         }
 

@@ -1073,7 +1073,7 @@ namespace PerRadDoseManageSys.Pages
 			this.uiSwitch2.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
 			this.uiSwitch2.ValueChanged += new Sunny.UI.UISwitch.OnValueChanged(uiSwitch2_ValueChanged);
 			this.uiLabel2.Font = new System.Drawing.Font("微软雅黑", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
-			this.uiLabel2.Location = new System.Drawing.Point(26, 49);
+			this.uiLabel2.Location = new System.Drawing.Point(26, 94);
 			this.uiLabel2.Name = "uiLabel2";
 			this.uiLabel2.Size = new System.Drawing.Size(92, 23);
 			this.uiLabel2.TabIndex = 2;
@@ -1093,7 +1093,7 @@ namespace PerRadDoseManageSys.Pages
 			this.uiSwitch1.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
 			this.uiSwitch1.ValueChanged += new Sunny.UI.UISwitch.OnValueChanged(uiSwitch1_ValueChanged);
 			this.uiLabel1.Font = new System.Drawing.Font("微软雅黑", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
-			this.uiLabel1.Location = new System.Drawing.Point(26, 94);
+			this.uiLabel1.Location = new System.Drawing.Point(26, 49);
 			this.uiLabel1.Name = "uiLabel1";
 			this.uiLabel1.Size = new System.Drawing.Size(92, 23);
 			this.uiLabel1.TabIndex = 0;
