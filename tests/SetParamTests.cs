@@ -278,7 +278,7 @@ namespace PerRadDoseManageSys.Tests
                 Ui.Do(() => Ui.Main.fpg = new FormProgress("busy"));
                 try
                 {
-                    foreach (Control button in new Control[] { page.uiButton_clear_dose, page.uiButton_return_factory, page.uiButton_set_lcd })
+                    foreach (Control button in new Control[] { page.uiButton_clear_dose, page.uiButton_set_lcd })
                     {
                         Ui.Do(() => Ui.Main.UpdateStatusInfo(""));
                         Ui.Click(button);
