@@ -201,7 +201,7 @@ namespace DoseMeter
                 case 1:
                     DateTime time = new DateTime(2000 + p[0], p[1], p[2], p[3], p[4], p[5]);
                     clockOffset = time - DateTime.Now;
-                    return "time set to " + time.ToString("yyyy-MM-dd HH:mm:ss");
+                    return "time set to " + (DateTime.Now + clockOffset).ToString("yyyy-MM-dd HH:mm:ss");
                 case 2:
                     calibration = p[0] * 256 + p[1];
                     return "calibration factor " + calibration;
