@@ -77,20 +77,21 @@ namespace PerRadDoseManageSys.Tests
         }
 
         [Fact]
-        public void TotalDoseBelowTheAccumulatedDoseEmptyOrZeroIsRefused()
+        public void TotalDoseBelowTheAccumulatedDoseEmptyOrZeroIsRefusedAndKeepsTheUnit()
         {
             using (Meter meter = Ui.Connect())
             {
                 Ui.Click(page.uiButton_update_info);
                 Ui.WaitStatus(FormMain.sMainReadParamSucc[0]);
             }
-            Ui.Do(() => page.uiComboBox_set2.SelectedIndex = 2);
+            Ui.Do(() => { Ui.Main.iTotalUnit = 1; page.uiComboBox_set2.SelectedIndex = 2; });
             foreach (var (text, message) in new[] { ("123", FormMain.sMainDoseSmall[0]), ("", FormMain.sPSNoEmpty[0]), ("0", FormMain.sPSInput0_9999[0]) })
             {
                 Ui.Do(() => page.uiTextBox_set2.Text = text);
                 Ui.Click(page.uiButton_set2);
                 Assert.Equal(message, Ui.AnswerBox());
             }
+            Assert.Equal(1, Ui.Get(() => Ui.Main.iTotalUnit));
             Ui.Do(() => page.uiTextBox_set2.Text = "124");
             Ui.Click(page.uiButton_set2);
             Ui.WaitStatus(FormMain.sPSTotalDoseSucc[0]);

@@ -497,7 +497,11 @@ namespace PerRadDoseManageSys.Pages
                 string fileName = sv.FileName;
                 try
                 {
-                    DataGridViewToCSV(fileName, uiDataGridView_his);
+                    if (!DataGridViewToCSV(fileName, uiDataGridView_his))
+                    {
+                        MessageBox.Show(FormMain.sMainExortFailed[FormMain.frmMain.iLanguage], FormMain.sTips[FormMain.frmMain.iLanguage]);
+                        return;
+                    }
                 }
                 catch (Exception)
                 {
@@ -1055,6 +1059,8 @@ namespace PerRadDoseManageSys.Pages
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "export error", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                sw.Close();
+                fs.Close();
                 return false;
             }
             return true;
@@ -1119,39 +1125,45 @@ namespace PerRadDoseManageSys.Pages
             string[] aryLine;
             int iSelLine = 1;
             int iColNum = 5;
-            while ((strLine = sr.ReadLine()) != null)
+            try
             {
-                strLine = strLine.Trim();
-                // Empty fields are dropped, so a blank cell shifts the fields after it into the
-                // wrong slots.
-                aryLine = strLine.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-                if (iSelLine == 1)
+                while ((strLine = sr.ReadLine()) != null)
                 {
-                    iSelLine++;
-                    iColNum = aryLine.Length;
-                    iColHisTable = iColNum;
-                }
-                else
-                {
-                    lstHisDateTime.Add(aryLine[1]);
-                    lstHisNumber.Add(aryLine[2]);
-                    float value = 0;
-                    // A value that does not parse becomes 0.
-                    float.TryParse(aryLine[3], out value);
-                    lstHisValue.Add(value);
-                    string unitStr = aryLine[4].Replace("u", "μ");
-                    lstHisUnit.Add(unitStr);
-                    // When the header had 6 fields, every data row must also have 6, or aryLine[5]
-                    // throws.
-                    if (iColNum == 6)
+                    strLine = strLine.Trim();
+                    // Empty fields are dropped, so a blank cell shifts the fields after it into the
+                    // wrong slots.
+                    aryLine = strLine.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                    if (iSelLine == 1)
                     {
-                        lstHisCPS.Add(aryLine[5]);
+                        iSelLine++;
+                        iColNum = aryLine.Length;
+                        iColHisTable = iColNum;
                     }
-                    iSelLine++;
+                    else
+                    {
+                        lstHisDateTime.Add(aryLine[1]);
+                        lstHisNumber.Add(aryLine[2]);
+                        float value = 0;
+                        // A value that does not parse becomes 0.
+                        float.TryParse(aryLine[3], out value);
+                        lstHisValue.Add(value);
+                        string unitStr = aryLine[4].Replace("u", "μ");
+                        lstHisUnit.Add(unitStr);
+                        // When the header had 6 fields, every data row must also have 6, or aryLine[5]
+                        // throws.
+                        if (iColNum == 6)
+                        {
+                            lstHisCPS.Add(aryLine[5]);
+                        }
+                        iSelLine++;
+                    }
                 }
             }
-            sr.Close();
-            aFile.Close();
+            finally
+            {
+                sr.Close();
+                aFile.Close();
+            }
             // Six or more header fields means local database data with CPS, shown as type 1.
             if (iColNum > 5)
             {

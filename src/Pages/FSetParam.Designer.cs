@@ -380,7 +380,6 @@ namespace PerRadDoseManageSys.Pages
 				System.Windows.Forms.MessageBox.Show(FormMain.sPSInput0_9999[FormMain.frmMain.iLanguage], FormMain.sTips[FormMain.frmMain.iLanguage]);
 				return;
 			}
-			FormMain.frmMain.iTotalUnit = uiComboBox_set2.SelectedIndex;
 			float temp = FormMain.frmMain.fCumulative;
 			if (!FormMain.frmMain.DUnit.Contains("\u03bc"))
 			{
@@ -393,11 +392,11 @@ namespace PerRadDoseManageSys.Pages
 					temp = temp * 1000f * 1000f;
 				}
 			}
-			if (FormMain.frmMain.iTotalUnit == 0)
+			if (uiComboBox_set2.SelectedIndex == 0)
 			{
 				temp /= 1000000f;
 			}
-			else if (FormMain.frmMain.iTotalUnit == 1)
+			else if (uiComboBox_set2.SelectedIndex == 1)
 			{
 				temp /= 1000f;
 			}
@@ -407,6 +406,7 @@ namespace PerRadDoseManageSys.Pages
 				return;
 			}
 			FormMain.frmMain.fTotalDose = val;
+			FormMain.frmMain.iTotalUnit = uiComboBox_set2.SelectedIndex;
 			FormMain.frmMain.WriteSingleConfig("JLZZ", uiTextBox_set2.Text);
 			FormMain.frmMain.WriteSingleConfig("UNIT", string.Concat(uiComboBox_set2.SelectedIndex));
 			FormMain.frmMain.ViewPie();
