@@ -163,8 +163,8 @@ namespace PerRadDoseManageSys.Pages
 
 		private void FSetParam_Resize(object sender, System.EventArgs e)
 		{
-			float newx = (float)base.Width / X;
-			float newy = (float)base.Height / Y;
+			float newx = base.Width / X;
+			float newy = base.Height / Y;
 			try
 			{
 				setControls(newx, newy, this);
@@ -400,7 +400,7 @@ namespace PerRadDoseManageSys.Pages
 			{
 				temp /= 1000f;
 			}
-			if (temp > (float)val)
+			if (temp > val)
 			{
 				System.Windows.Forms.MessageBox.Show(FormMain.sMainDoseSmall[FormMain.frmMain.iLanguage], FormMain.sTips[FormMain.frmMain.iLanguage]);
 				return;
@@ -408,7 +408,7 @@ namespace PerRadDoseManageSys.Pages
 			FormMain.frmMain.fTotalDose = val;
 			FormMain.frmMain.iTotalUnit = uiComboBox_set2.SelectedIndex;
 			FormMain.frmMain.WriteSingleConfig("JLZZ", uiTextBox_set2.Text);
-			FormMain.frmMain.WriteSingleConfig("UNIT", string.Concat(uiComboBox_set2.SelectedIndex));
+			FormMain.frmMain.WriteSingleConfig("UNIT", uiComboBox_set2.SelectedIndex.ToString());
 			FormMain.frmMain.ViewPie();
 			FormMain.frmMain.UpdateStatusInfo(FormMain.sPSTotalDoseSucc[FormMain.frmMain.iLanguage]);
 		}
@@ -652,10 +652,6 @@ namespace PerRadDoseManageSys.Pages
 				e.Handled = true;
 				if (len < 3)
 				{
-					if (len == 0)
-					{
-						_ = (char)e.KeyChar;
-					}
 					e.Handled = false;
 				}
 				else if (((UITextBox)sender).SelectedText != "")
@@ -718,10 +714,6 @@ namespace PerRadDoseManageSys.Pages
 				e.Handled = true;
 				if (len < 4)
 				{
-					if (len == 0)
-					{
-						_ = (char)e.KeyChar;
-					}
 					e.Handled = false;
 				}
 				else if (((UITextBox)sender).SelectedText != "")
@@ -748,10 +740,6 @@ namespace PerRadDoseManageSys.Pages
 				e.Handled = true;
 				if (len < 2)
 				{
-					if (len == 0)
-					{
-						_ = (char)e.KeyChar;
-					}
 					e.Handled = false;
 				}
 				else if (((UITextBox)sender).SelectedText != "")
@@ -778,10 +766,6 @@ namespace PerRadDoseManageSys.Pages
 				e.Handled = true;
 				if (len < 3)
 				{
-					if (len == 0)
-					{
-						_ = (char)e.KeyChar;
-					}
 					e.Handled = false;
 				}
 				else if (((UITextBox)sender).SelectedText != "")
@@ -809,9 +793,8 @@ namespace PerRadDoseManageSys.Pages
 					e.Handled = true;
 					return;
 				}
-				bool isnum = false;
-				isnum = float.TryParse(vTX.Text, out var current);
-				if (!float.TryParse(vTX.Text + e.KeyChar.ToString(), out var next))
+				bool isnum = float.TryParse(vTX.Text, out _);
+				if (!float.TryParse(vTX.Text + e.KeyChar.ToString(), out _))
 				{
 					if (isnum)
 					{
@@ -834,7 +817,7 @@ namespace PerRadDoseManageSys.Pages
 				e.Handled = true;
 				return;
 			}
-			if ((int)e.KeyChar > 200)
+			if (e.KeyChar > 200)
 			{
 				e.Handled = true;
 				return;
@@ -843,10 +826,6 @@ namespace PerRadDoseManageSys.Pages
 			e.Handled = true;
 			if (len < 6)
 			{
-				if (len == 0)
-				{
-					_ = (char)e.KeyChar;
-				}
 				e.Handled = false;
 			}
 			else if (((UITextBox)sender).SelectedText != "")
@@ -861,15 +840,14 @@ namespace PerRadDoseManageSys.Pages
 
 		private void uiTextBox_timing_min_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if ((e.KeyValue < 48 || e.KeyValue > 57) && e.KeyValue != 8)
+			if ((e.KeyCode < Keys.D0 || e.KeyCode > Keys.D9) && e.KeyCode != Keys.Back)
 			{
 				e.Handled = true;
 			}
 			else
 			{
-				string tl2 = ((UITextBox)sender).Text.Trim();
-				int.TryParse(tl2, out var tl3);
-				if (tl3 > 59)
+				int.TryParse(((UITextBox)sender).Text.Trim(), out var val);
+				if (val > 59)
 				{
 					((UITextBox)sender).Text = "59";
 				}
@@ -878,15 +856,14 @@ namespace PerRadDoseManageSys.Pages
 
 		private void uiTextBox_timing_sec_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if ((e.KeyValue < 48 || e.KeyValue > 57) && e.KeyValue != 8)
+			if ((e.KeyCode < Keys.D0 || e.KeyCode > Keys.D9) && e.KeyCode != Keys.Back)
 			{
 				e.Handled = true;
 			}
 			else
 			{
-				string tl2 = ((UITextBox)sender).Text.Trim();
-				int.TryParse(tl2, out var tl3);
-				if (tl3 > 59)
+				int.TryParse(((UITextBox)sender).Text.Trim(), out var val);
+				if (val > 59)
 				{
 					((UITextBox)sender).Text = "59";
 				}
