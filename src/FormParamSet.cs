@@ -194,7 +194,7 @@ namespace PerRadDoseManageSys
             e.Handled = true;
             if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == 8)
             {
-                if ((int)e.KeyChar == 8)//能输入退格键
+                if (e.KeyChar == 8)//能输入退格键
                 {
                     e.Handled = false;
                     return;
@@ -214,7 +214,7 @@ namespace PerRadDoseManageSys
             e.Handled = true;
             if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == 8)
             {
-                if ((int)e.KeyChar == 8)//能输入退格键
+                if (e.KeyChar == 8)//能输入退格键
                 {
                     e.Handled = false;
                     return;
@@ -237,7 +237,7 @@ namespace PerRadDoseManageSys
             // the set buttons require.
             if ((e.KeyChar == '0') || (e.KeyChar >= '1' && e.KeyChar <= '9') || e.KeyChar == '.' ||e.KeyChar == 8)
             {
-                if ((int)e.KeyChar == 8)//能输入退格键
+                if (e.KeyChar == 8)//能输入退格键
                 {
                     e.Handled = false;
                     return;

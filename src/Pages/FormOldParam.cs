@@ -24,21 +24,21 @@ namespace PerRadDoseManageSys.Pages
             // characters.
             textBox_set2.Text = FormMain.frmMain.sDoseRateThreshold.Substring(0, 4);
             textBox_set3.Text = FormMain.frmMain.sDoseThreshold.Substring(0, 4);
-            string sTemp1 = FormMain.frmMain.sDoseRateThreshold.Substring(4, 1);
-            string sTemp2 = "";
+            string sRateUnit = FormMain.frmMain.sDoseRateThreshold.Substring(4, 1);
+            string sDoseUnit = "";
             // A dose threshold of any length other than five is treated as having a blank unit,
             // which selects "Sv".
             if (FormMain.frmMain.sDoseThreshold.Length == 5)
             {
-                sTemp2 = FormMain.frmMain.sDoseThreshold.Substring(4, 1);
+                sDoseUnit = FormMain.frmMain.sDoseThreshold.Substring(4, 1);
             }
             else
             {
-                sTemp2 = " ";
+                sDoseUnit = " ";
             }
 
             // Any rate unit other than "m" is shown as uSv/h.
-            if (sTemp1 == "m")
+            if (sRateUnit == "m")
             {
                 comboBox_set2.SelectedIndex = 1;
             }
@@ -49,15 +49,15 @@ namespace PerRadDoseManageSys.Pages
 
             // Unit characters map to combo indices: " " to Sv (0), "u" to uSv (1) and "m" to mSv
             // (2). Any other character leaves the current selection unchanged.
-            if (sTemp2 == " ")
+            if (sDoseUnit == " ")
             {
                 comboBox_set3.SelectedIndex = 0;
             }
-            else if (sTemp2 == "u")
+            else if (sDoseUnit == "u")
             {
                 comboBox_set3.SelectedIndex = 1;
             }
-            else if (sTemp2 == "m")
+            else if (sDoseUnit == "m")
             {
                 comboBox_set3.SelectedIndex = 2;
             }
@@ -88,7 +88,7 @@ namespace PerRadDoseManageSys.Pages
             }
             // The factor is sent as two bytes, high byte first. For example, 250 gives {0, 250}
             // and 999 gives {3, 231}. The 1 to 999 range always fits in 16 bits.
-            byte[] bDataField = new byte[2] { (byte)((int)(iTemp / 256)), (byte)((int)(iTemp % 256)) };
+            byte[] bDataField = new byte[2] { (byte)(iTemp / 256), (byte)(iTemp % 256) };
             // The value is kept in memory and saved to config before the command is sent.
             FormMain.frmMain.iCalibrationFactor = iTemp;
             FormMain.frmMain.WriteSingleConfig("JZXS", textBox_set1.Text);
