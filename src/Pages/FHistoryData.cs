@@ -90,7 +90,7 @@ namespace PerRadDoseManageSys.Pages
         {
             uiComboBox_find_type.SelectedIndex = 0;
             //设置其属性
-            InitLineChartChNumTTT();
+            InitLineChartDevData();
         }
         /// <summary>
         /// 控件大小随窗体大小等比例缩放
@@ -158,7 +158,7 @@ namespace PerRadDoseManageSys.Pages
 
                 uiComboBox_dev_data.Visible = true;
                 uiComboBox_dev_data.SelectedIndex = 0;
-                InitLineChartChNumTTT();
+                InitLineChartDevData();
             }
             else
             {
@@ -166,7 +166,7 @@ namespace PerRadDoseManageSys.Pages
                 uiComboBox_time.Enabled = true;
 
                 uiComboBox_dev_data.Visible = false;
-                InitLineChartChNum();
+                InitLineChartLocalData();
             }
         }
 
@@ -305,7 +305,7 @@ namespace PerRadDoseManageSys.Pages
                 FormMain.frmMain.fpg = new FormProgress(FormMain.sHisLocal[FormMain.frmMain.iLanguage]);
                 FormMain.frmMain.fpg.Show();
                 FormMain.frmMain.fpg.Refresh();
-                InitLineChartChNum();
+                InitLineChartLocalData();
                 FormMain.frmMain.LstHistoryData.Clear();
                 this.uiDataGridView_his.Columns[2].HeaderText = FormMain.sHisNo[FormMain.frmMain.iLanguage];
                 this.uiDataGridView_his.Columns[1].HeaderText = FormMain.sRealTime[FormMain.frmMain.iLanguage];
@@ -443,10 +443,8 @@ namespace PerRadDoseManageSys.Pages
             }
             DateTime lastdt;
             DateTime.TryParse(FormMain.frmMain.LstHistoryData[FormMain.frmMain.LstHistoryData.Count - 1].time, out lastdt);
-            DateTime lastdt1;
-            DateTime.TryParse(FormMain.frmMain.LstHistoryData[0].time, out lastdt1);
-            DateTime lastdt2;
-            DateTime.TryParse(FormMain.frmMain.LstHistoryData[FormMain.frmMain.LstHistoryData.Count - 1].time, out lastdt2);
+            DateTime firstdt;
+            DateTime.TryParse(FormMain.frmMain.LstHistoryData[0].time, out firstdt);
 
             float lastValue = 0;
             float.TryParse(FormMain.frmMain.LstHistoryData[FormMain.frmMain.LstHistoryData.Count - 1].value, out lastValue);
@@ -455,7 +453,7 @@ namespace PerRadDoseManageSys.Pages
             uiLineChart_his.Option.AddData(key2, lastdt.AddSeconds(1), double.NaN);
 
             // 设置数字轴范围
-            this.uiLineChart_his.Option.XAxis.SetRange(lastdt1, lastdt2);
+            this.uiLineChart_his.Option.XAxis.SetRange(firstdt, lastdt);
             this.uiLineChart_his.Refresh();
         }
         /// <summary>
@@ -514,7 +512,7 @@ namespace PerRadDoseManageSys.Pages
         /// <summary>
         /// 本地数据查询曲线的属性初始化
         /// </summary>
-        public void InitLineChartChNum()
+        public void InitLineChartLocalData()
         {
             DateTime now = DateTime.Now;
             UILineOption option = new UILineOption();
@@ -552,7 +550,7 @@ namespace PerRadDoseManageSys.Pages
         /// <summary>
         /// 设备数据查询曲线的属性初始化
         /// </summary>
-        public void InitLineChartChNumTTT()
+        public void InitLineChartDevData()
         {
             UILineOption option = new UILineOption();
             option.ToolTip.Visible = true;
@@ -601,12 +599,11 @@ namespace PerRadDoseManageSys.Pages
             {
                 FormMain.frmMain.fpg.UpdateProgressValue(ipor);
             }
-            int num = 0;
             // The grid keeps an empty new-row entry at the bottom, so after Add the newly added
             // row sits at RowCount-2. Column 0 shows the 1-based position: after the first Add,
             // RowCount is 2, row 0 is written and its number is 1.
             this.uiDataGridView_his.Rows.Add();
-            num = this.uiDataGridView_his.RowCount;
+            int num = this.uiDataGridView_his.RowCount;
             uiDataGridView_his.Rows[num - 2].Cells[0].Value = num - 1;
             uiDataGridView_his.Rows[num - 2].Cells[1].Value = FormMain.frmMain.LstHistoryData[i].time;
             int daoNum = 0;
@@ -633,9 +630,8 @@ namespace PerRadDoseManageSys.Pages
                 FormMain.frmMain.fpg.UpdateProgressValue(ipor);
                 FormMain.frmMain.fpg.Refresh();
             }
-            int num = 0;
             this.uiDataGridView_his.Rows.Add();
-            num = this.uiDataGridView_his.RowCount;
+            int num = this.uiDataGridView_his.RowCount;
             uiDataGridView_his.Rows[num - 2].Cells[0].Value = num - 1;
             uiDataGridView_his.Rows[num - 2].Cells[1].Value = lstHisDateTime[i];
             uiDataGridView_his.Rows[num - 2].Cells[2].Value = lstHisNumber[i];
@@ -1167,7 +1163,7 @@ namespace PerRadDoseManageSys.Pages
             // Six or more header fields means local database data with CPS, shown as type 1.
             if (iColNum > 5)
             {
-                InitLineChartChNum();
+                InitLineChartLocalData();
                 uiLineChart_his.Option.YAxis.Name = FormMain.sRealValue[FormMain.frmMain.iLanguage] + "(" + lstHisUnit[0] + ")";
                 this.uiDataGridView_his.Columns[5].Visible = true;
 
@@ -1195,7 +1191,7 @@ namespace PerRadDoseManageSys.Pages
                 // iDataType is 2, 3 or 4 at this point, so ImportData always runs.
                 if (iDataType == 1)
                 {
-                    InitLineChartChNum();
+                    InitLineChartLocalData();
                 }
                 else
                 {
